@@ -1,5 +1,5 @@
-using CalronoLibrary;
-using CalronoLibrary.Models;
+using JadroLibrary;
+using JadroLibrary.Models;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,0 +1,10 @@
+namespace JadroLibrary.Models
+{
+    public class RadnoMjesto
+    {
+        public int Id { get; set; }
+        public string Naziv { get; set; }
+        public decimal Satnica { get; set; }
+        public string Kratica { get; set; }
+    }
+}
