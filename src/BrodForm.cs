@@ -98,7 +98,7 @@ namespace MelreVex
             if (ModelValue.Text.Length > 0)
                 output = true;
             else
-                return output;
+                return false;
             return output;
         }
 
