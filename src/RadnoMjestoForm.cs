@@ -78,8 +78,8 @@ namespace MelreVex
             {
                 GlobalConfig.Connection.DeleteRadnoMjesto(pronadiId);
             }
-            // Runs even when deletion is declined, so the selection and pronadiId stay as they
-            // were but the fields and grid are reset.
+            // Runs even when deletion is declined, so the selection and edit mode are dropped
+            // either way.
             Clear();
         }
 
@@ -92,6 +92,7 @@ namespace MelreVex
         private void Clear()
         {
             PopuniDGV();
+            pronadiId = 0;
             NazivRMValue.Text = "";
             SatnicaValue.Text = "";
             KraticaValue.Text = "";
