@@ -262,9 +262,9 @@ namespace MelreVex
             FillPomorac();
             FillStavkaDGV();
 
-            // Index 0 selects the first seafarer, and the prompt text then overwrites only what is
-            // shown. Setting this on an empty list would throw.
-            PomoracComboBox.SelectedIndex = 0;
+            // Index -1 selects no seafarer, as in the upper half's boxes, and the prompt text is
+            // shown in its place.
+            PomoracComboBox.SelectedIndex = -1;
             PomoracComboBox.Text = "-Odaberi pomorca-";
             NapomenaTextBox.Text = "";
             // Empty fields make ValidateStavkaForm refuse the save until every hour field is
