@@ -24,19 +24,13 @@ namespace MelreVex
 
             // One row per seafarer: his hours are all nine hour fields summed over his items, and
             // the pay is his position's hourly rate times those hours.
-            placeDGV.DataSource = (stavke ?? new List<PrikazStavke>())
-                .GroupBy(s => s.PomoracId)
-                .Select(g => new
-                {
-                    Pomorac = g.First().Ime + " " + g.First().Prezime,
-                    g.First().Kratica,
-                    g.First().Satnica,
-                    Sati = g.Sum(s => s.Dnevni_rad + s.Nocni_sati + s.Preraspod_RD + s.Preraspod_Sub + s.Preraspod_Ned +
-                        s.Prekov_RD + s.Prekov_Sub + s.Prekov_Ned + s.Blagdan),
-                })
-                .Select(p => new { p.Pomorac, p.Kratica, p.Satnica, p.Sati, Placa = p.Satnica * p.Sati })
-                .ToList();
-            placeDGV.Columns[4].HeaderText = "Plaća";
+            placeDGV.DataSource = (from s in stavke ?? new List<PrikazStavke>()
+                                   group s by s.PomoracId into g
+                                   let prva = g.First()
+                                   let sati = g.Sum(s => s.Dnevni_rad + s.Nocni_sati + s.Preraspod_RD + s.Preraspod_Sub +
+                                       s.Preraspod_Ned + s.Prekov_RD + s.Prekov_Sub + s.Prekov_Ned + s.Blagdan)
+                                   select new { Pomorac = prva.Ime + " " + prva.Prezime, prva.Kratica, prva.Satnica, Sati = sati,
+                                       Placa = prva.Satnica * sati }).ToList();
         }
     }
 }
