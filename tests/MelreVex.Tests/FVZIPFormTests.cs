@@ -35,6 +35,12 @@ namespace MelreVex.Tests
             Pomoc.Izvrsi("insert into brod (naziv, model) values ('Galeb', 'Jadran 40'), ('Sokol', 'Tramp')");
         }
 
+        private static void Dokument()
+        {
+            Brodovi();
+            Pomoc.Izvrsi("insert into fvzip (mjesec, brodid, kapetanid, godina) values ('Travanj', 1, 1, '2026')");
+        }
+
         [Fact]
         public void DodajeMijenjaIBriseDokumente()
         {
@@ -65,8 +71,8 @@ namespace MelreVex.Tests
         [Fact]
         public void DokumentOstajeUPopisuBezBroda()
         {
-            Brodovi();
-            Pomoc.Izvrsi("insert into fvzip (mjesec, brodid, kapetanid, godina) values ('Travanj', 1, 1, '2026'); delete from brod where id = 1");
+            Dokument();
+            Pomoc.Izvrsi("delete from brod where id = 1");
             using (var forma = new FVZIPForm())
             {
                 Assert.Equal(new object[] { "Travanj" }, Pomoc.Stupac(forma, "fvzipDGV", "Mjesec"));
@@ -91,8 +97,7 @@ namespace MelreVex.Tests
         [Fact]
         public void DodajeMijenjaIBriseStavke()
         {
-            Brodovi();
-            Pomoc.Izvrsi("insert into fvzip (mjesec, brodid, kapetanid, godina) values ('Travanj', 1, 1, '2026')");
+            Dokument();
             using (var forma = new FVZIPForm())
             {
                 forma.Show();
@@ -118,8 +123,7 @@ namespace MelreVex.Tests
         [Fact]
         public void StavkaBezPomorcaNeSprema()
         {
-            Brodovi();
-            Pomoc.Izvrsi("insert into fvzip (mjesec, brodid, kapetanid, godina) values ('Travanj', 1, 1, '2026')");
+            Dokument();
             using (var forma = new FVZIPForm())
             {
                 forma.Show();
