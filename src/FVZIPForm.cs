@@ -245,6 +245,11 @@ namespace MelreVex
                 GodinaValue.Text = fvzip.Godina;
 
                 FillStavkaDGV();
+                // No item of this document is selected yet, so an item of the previous one can't be
+                // altered or deleted from here.
+                stavkaId = 0;
+                DodajIzmjeniStavkuButton.Text = "Dodaj";
+                BrisiStavkuButton.Enabled = false;
 
                 DodajIzmjeniFVZIPButton.Text = "Izmijeni";
 
@@ -289,6 +294,7 @@ namespace MelreVex
         private bool ValidateStavkaForm()
         {
             bool provjera;
+            int sati;
 
             if (PomoracComboBox.SelectedValue != null)
             {
@@ -301,10 +307,11 @@ namespace MelreVex
                 return provjera;
             }
 
-            if (OddoValue.Text != "" && DnevniValue.Text != "" && NocniValue.Text != "" && 
-                TjedniSDValue.Text != "" && SubotaSDValue.Text != "" && NedjeljaSDValue.Text != "" && 
-                TjedniPValue.Text != "" && SubotaPValue.Text != "" && NedjeljaPValue.Text != "" &&
-                BlagdanValue.Text != "")
+            // Every hour field must hold a whole number, which int.Parse in the save handler reads.
+            if (OddoValue.Text != "" && int.TryParse(DnevniValue.Text, out sati) && int.TryParse(NocniValue.Text, out sati) && 
+                int.TryParse(TjedniSDValue.Text, out sati) && int.TryParse(SubotaSDValue.Text, out sati) && int.TryParse(NedjeljaSDValue.Text, out sati) && 
+                int.TryParse(TjedniPValue.Text, out sati) && int.TryParse(SubotaPValue.Text, out sati) && int.TryParse(NedjeljaPValue.Text, out sati) &&
+                int.TryParse(BlagdanValue.Text, out sati))
             {
                 provjera = true;
             }
@@ -422,8 +429,7 @@ namespace MelreVex
                 stavka.PomoracId = int.Parse(PomoracComboBox.SelectedValue.ToString());
                 stavka.Napomena = NapomenaTextBox.Text;
                 stavka.Oddo = OddoValue.Text;
-                // Validation only checks that each field is non-empty, so text that is not a whole
-                // number makes int.Parse throw here.
+                // ValidateStavkaForm has checked that each hour field holds a whole number.
                 stavka.Dnevni_rad = int.Parse(DnevniValue.Text);
                 stavka.Nocni_sati = int.Parse(NocniValue.Text);
                 stavka.Preraspod_RD = int.Parse(TjedniSDValue.Text);

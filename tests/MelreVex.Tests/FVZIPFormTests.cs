@@ -121,7 +121,26 @@ namespace MelreVex.Tests
         }
 
         [Fact]
-        public void StavkaBezPomorcaNeSprema()
+        public void StavkaUDrugomDokumentuJeNova()
+        {
+            Dokument();
+            Pomoc.Izvrsi("insert into fvzip (mjesec, brodid, kapetanid, godina) values ('Svibanj', 1, 1, '2026')");
+            using (var forma = new FVZIPForm())
+            {
+                forma.Show();
+                Pomoc.KlikNaRed(forma, "fvzipDGV", "FvzipDGV_Click", 0);
+                UpisiStavku(forma, 1, "", 8);
+                Pomoc.KlikNaRed(forma, "stavkeDGV", "stavkeDGV_Click", 0);
+                Pomoc.KlikNaRed(forma, "fvzipDGV", "FvzipDGV_Click", 1);
+                Assert.False(Pomoc.Kontrola<Button>(forma, "BrisiStavkuButton").Enabled);
+                UpisiStavku(forma, 2, "", 6);
+
+                Assert.Equal(new[] { "2 8 1", "3 6 2" }, Pomoc.Sql<string>("select concat_ws(' ', pomoracid, dnevni_rad, fvzipid) from stavka order by id"));
+            }
+        }
+
+        [Fact]
+        public void StavkaBezPomorcaIliSNecijelimSatimaNeSprema()
         {
             Dokument();
             using (var forma = new FVZIPForm())
@@ -131,6 +150,12 @@ namespace MelreVex.Tests
                 string poruka = Pomoc.Odgovori(() => UpisiStavku(forma, -1, "", 8));
 
                 Assert.Equal("Unesite pomorca za kojeg upisujete sate.", poruka);
+
+                Pomoc.Kontrola<ComboBox>(forma, "PomoracComboBox").SelectedIndex = 1;
+                Pomoc.Kontrola<TextBox>(forma, "DnevniValue").Text = "7.5";
+                poruka = Pomoc.Odgovori(() => Pomoc.Klik(forma, "DodajIzmjeniStavkuButton_Click"));
+
+                Assert.Equal("Unesite točno sve podatke koji ulaze u dokument. Napomene su opcionalne.", poruka);
                 Assert.Empty(Pomoc.Sql<int>("select id from stavka"));
             }
         }
