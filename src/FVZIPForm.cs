@@ -381,7 +381,9 @@ namespace MelreVex
             }
             else
             {
-                // With no document selected, the grid is unbound and emptied.
+                // With no document selected, the grid is unbound and emptied, and so is the list
+                // that the salary window gets.
+                stavke = null;
                 stavkeDGV.DataSource = null;
                 stavkeDGV.Rows.Clear();
             }
@@ -485,8 +487,8 @@ namespace MelreVex
             // is open.
             if (!Application.OpenForms.OfType<PlacaForm>().Any())
             {
-                // The salary window gets the item list last loaded into the grid, which may be
-                // null if no document has been selected yet.
+                // The salary window gets the item list last loaded into the grid, which is null
+                // while no document is selected.
                 PlacaForm placa = new PlacaForm(pronadiId, stavke);
                 placa.Show();
             }

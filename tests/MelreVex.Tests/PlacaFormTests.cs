@@ -39,6 +39,12 @@ namespace MelreVex.Tests
                     Assert.Equal(new object[] { 55, 108 }, Pomoc.Stupac(placa, "placeDGV", "Sati"));
                     Assert.Equal(new object[] { 467.50m, 1620.00m }, Pomoc.Stupac(placa, "placeDGV", "Placa"));
                 }
+
+                Pomoc.Odgovori(() => Pomoc.Klik(forma, "BrisiFVZIPButton_Click"), DialogResult.Yes);
+                using (PlacaForm nakonBrisanja = OtvoriPlace(forma))
+                {
+                    Assert.Empty(Pomoc.Stupac(nakonBrisanja, "placeDGV", "Placa"));
+                }
             }
         }
     }
