@@ -88,7 +88,7 @@ namespace JadroLibrary
             Izvrsi("delete from radnomjesto where id = @id", new { id });
         }
 
-        public List<RadnoMjesto> RadnoMjestoDropDownBox()
+        public List<RadnoMjesto> RadnoMjesto_GetAll()
         {
             return Dohvati<RadnoMjesto>("select * from radnomjesto order by id");
         }

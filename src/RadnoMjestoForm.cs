@@ -137,7 +137,7 @@ namespace MelreVex
 
         private void PopuniDGV()
         {
-            List<RadnoMjesto> radnimjesta = GlobalConfig.Connection.RadnoMjestoDropDownBox();
+            List<RadnoMjesto> radnimjesta = GlobalConfig.Connection.RadnoMjesto_GetAll();
 
             // Clearing the source first makes the grid rebind even when the same list instance
             // comes back.
